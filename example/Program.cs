@@ -30,7 +30,16 @@ namespace cmplmodpg_.Example
             string sTabName = args[1], sControlID = args[2], sEventName = args[3];
             string sEventDetails = args.Length > 4 ? args[4] : "";
             ISessionManager ISManager = OpenSession();
-            object oHooks = CreateHooks(args[0]);
+            object oHooks;
+            try
+            {
+                oHooks = CreateHooks(args[0]);
+            }
+            catch (TypeLoadException)
+            {
+                Console.WriteLine("no hook class " + args[0] + " in screen cmplmodpg");
+                return 1;
+            }
             dynamic oCallOut = oHooks;
             IILBO ILBO = (IILBO)oHooks;
             IContext ISMContext = (IContext)oHooks;

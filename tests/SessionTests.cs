@@ -36,5 +36,18 @@ namespace cmplmodpg_.Tests
             ((dynamic)Program.CreateHooks(sClassName)).FillMessageObject("m", "ILBO0009", "text");
             Assert.Empty(((Message)oSessionManager.GetMessageObject()).Messages);
         }
+
+        [Fact]
+        public void Start_with_an_unknown_hook_class_ends_with_1()
+        {
+            try
+            {
+                Assert.Equal(1, Program.Main(new[] { "cmplmodpgx", "tab1", "btnSave", "click" }));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
     }
 }
