@@ -19,8 +19,7 @@ namespace cmplmodpg_
 			try
 			{
 				// Returning null leaves control lookup to the runtime.
-				IControl oControl = null;
-				return oControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -39,8 +38,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// An empty string is returned for every link, item and instance.
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -92,8 +90,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// Returning null means no global variable is supplied for any name.
-				IGlobalVariable oVariable = null;
-				return oVariable;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -114,9 +111,7 @@ namespace cmplmodpg_
 			{				
 				// Returning true lets the runtime carry on with the task. The target URL stays
 				// empty.
-				bool bReturn = true;
-				
-				return bReturn;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -133,8 +128,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// With no override, every data item reports exactly one instance.
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -150,8 +144,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -166,8 +159,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -181,8 +173,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -241,8 +232,7 @@ namespace cmplmodpg_
 			try
 			{
 				// An empty string is returned as the display URL for every tab.
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -273,9 +263,7 @@ namespace cmplmodpg_
 			{
 				// Unlike the GetContextValue hooks, which return null, this returns a boxed true
 				// for every context name.
-				object oValue = true;
-
-				return oValue;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -299,8 +287,7 @@ namespace cmplmodpg_
 			{
 				// The Constructor hooks have no message reporting in their catch blocks. A failure
 				// here is only wrapped and rethrown.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -319,8 +306,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -339,8 +325,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -359,8 +344,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -379,8 +363,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -399,8 +382,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -419,8 +401,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -439,8 +420,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -903,8 +883,7 @@ namespace cmplmodpg_
 			try
 			{
 				// Returning null from a GetControl hook supplies no control of its own.
-				Ramco.VW.RT.Web.Controls.IControl oControl = null;
-				return oControl;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -927,8 +906,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl = null;
-				return oControl;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -951,8 +929,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl = null;
-				return oControl;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -975,8 +952,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl = null;
-				return oControl;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -1001,8 +977,7 @@ namespace cmplmodpg_
 			try
 			{
 				// A null control is returned even on the error path.
-				Ramco.VW.RT.Web.Controls.IControl oControl = null;
-				return oControl;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -1026,8 +1001,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl = null;
-				return oControl;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -1052,8 +1026,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -1079,8 +1052,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -1105,8 +1077,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -1131,8 +1102,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -1159,8 +1129,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// An empty value is returned for the item even on the error path.
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -1186,8 +1155,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				string sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -1212,8 +1180,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// The default instance count is 1, the same value GetDataItemInstances returns.
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 
 			// Catch any errors that might have occurred
@@ -1237,8 +1204,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 
 			// Catch any errors that might have occurred
@@ -1262,8 +1228,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 
 			// Catch any errors that might have occurred
@@ -1287,8 +1252,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 
 			// Catch any errors that might have occurred
@@ -1314,8 +1278,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// One instance is returned even on the error path.
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 
 			// Catch any errors that might have occurred
@@ -1340,8 +1303,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				long nInstance = 1;
-				return nInstance;
+				return 1;
 			}
 
 			// Catch any errors that might have occurred
@@ -1520,8 +1482,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				Ramco.VW.RT.Web.Controls.IGlobalVariable oVariable = null;
-				return oVariable;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -1544,8 +1505,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				Ramco.VW.RT.Web.Controls.IGlobalVariable oVariable = null;
-				return oVariable;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -1575,8 +1535,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1607,8 +1566,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1643,8 +1601,7 @@ namespace cmplmodpg_
 			{				
 				// The context, session, message, handler and data broker objects are passed by
 				// reference. Reassigning them here would replace the caller's references.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1677,8 +1634,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1711,8 +1667,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1745,8 +1700,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1782,8 +1736,7 @@ namespace cmplmodpg_
 			{				
 				// The service result arrives by reference. Changing bServiceResult here would
 				// alter what later stages see. It is left as passed.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1817,8 +1770,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1853,8 +1805,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// The method returns true whatever bServiceResult holds.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1888,8 +1839,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1920,8 +1870,7 @@ namespace cmplmodpg_
 			{				
 				// The passed exception is not reported here. The method sets the URL to empty and
 				// returns true.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -1950,8 +1899,7 @@ namespace cmplmodpg_
 			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2176,8 +2124,7 @@ namespace cmplmodpg_
 			{
 				// The runtime continues only as far as this true return allows. Returning false
 				// would report the stage as failed.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2199,8 +2146,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2222,8 +2168,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2245,8 +2190,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2271,8 +2215,7 @@ namespace cmplmodpg_
 			{
 				// The passed exception is not read or reported here. Returning true is the only
 				// effect.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2295,8 +2238,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2318,8 +2260,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2341,8 +2282,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2364,8 +2304,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2389,8 +2328,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2412,8 +2350,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2435,8 +2372,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2459,8 +2395,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2483,8 +2418,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2506,8 +2440,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2529,8 +2462,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2552,8 +2484,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2577,8 +2508,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2600,8 +2530,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2623,8 +2552,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2647,8 +2575,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2671,8 +2598,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -2697,9 +2623,7 @@ namespace cmplmodpg_
 			{				
 				// A null return here is distinct from the boxed true returned by GetContextValue
 				// above.
-				object oValue = null;
-
-				return oValue;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -2722,9 +2646,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				object oValue = null;
-
-				return oValue;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -2747,9 +2669,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				object oValue = null;
-
-				return oValue;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -2772,9 +2692,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				object oValue = null;
-
-				return oValue;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -2799,9 +2717,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// The passed exception is ignored, and null is returned as the context value.
-				object oValue = null;
-
-				return oValue;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -2825,9 +2741,7 @@ namespace cmplmodpg_
 		{
 			try
 			{				
-				object oValue = null;
-
-				return oValue;
+				return null;
 			}
 
 			// Catch any errors that might have occurred
@@ -3233,8 +3147,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -3256,8 +3169,7 @@ namespace cmplmodpg_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -3281,8 +3193,7 @@ namespace cmplmodpg_
 			try
 			{
 				// An empty URL is returned even when an exception is passed in.
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 
 			// Catch any errors that might have occurred
@@ -3305,8 +3216,7 @@ namespace cmplmodpg_
 			try
 			{				
 				// Returning true lets service execution proceed.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -3330,8 +3240,7 @@ namespace cmplmodpg_
 		{			
 			try
 			{				
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
@@ -3355,8 +3264,7 @@ namespace cmplmodpg_
 			{				
 				// Returning true from the error hook does not itself report the exception passed
 				// in. Nothing here adds a message for it.
-				bool bReturn = true;
-				return bReturn;
+				return true;
 			}
 
 			// Catch any errors that might have occurred
