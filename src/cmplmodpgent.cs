@@ -759,7 +759,7 @@ namespace cmplmodpg_
 		/// Method for the method "AddViewInfo" with custom event "AddViewInfo_After_Context"
 		/// This method executes after setting up the ILBO context
 		/// </summary>
-		/// <param name="htContextItems">Dictionary<string, object>: HashTable containing context information </param>
+		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
 		/// <param name="ISManager">ISessionManager: The SessionManager object </param>
 		/// <param name="ISMContext">IContext: The ILBO context object </param>
 		public void AddViewInfo_After_Context (ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
@@ -805,7 +805,7 @@ namespace cmplmodpg_
 		/// Method for the method "AddViewInfo" with custom event "AddViewInfo_End" 
 		/// This method executes just before the end of the AddViewInfo method
 		/// </summary>
-		/// <param name="htContextItems">Dictionary<string, object>: HashTable containing context information </param>
+		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
 		/// <param name="ISManager">ISessionManager: The SessionManager object </param>
 		/// <param name="ISMContext">IContext: The ILBO context object </param>
 		public void AddViewInfo_End (ref System.Collections.Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
@@ -1427,7 +1427,7 @@ namespace cmplmodpg_
 		/// <param name="nInstance">long: The data item instance number</param>
 		/// <param name="sValue">string: The data item value</param>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void SetDataItem_ErrHdlr (ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			// The hook's own exception parameter is already named ex, so the catch variable must
@@ -1455,7 +1455,7 @@ namespace cmplmodpg_
 		/// <param name="nInstance">long: The data item instance number</param>
 		/// <param name="sValue">string: The data item value</param>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void SetDataItem_ErrHdlr (ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -1861,7 +1861,7 @@ namespace cmplmodpg_
 		/// <param name="sEventDetails">string: The event name</param>
 		/// <param name="sTargetURL">string: The target URL</param>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PerformTask_ErrHdlr (string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			sTargetURL = "";
@@ -1892,7 +1892,7 @@ namespace cmplmodpg_
 		/// <param name="sEventDetails">string: The event name</param>
 		/// <param name="sTargetURL">string: The target URL</param>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PerformTask_ErrHdlr (string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			sTargetURL = "";
@@ -2068,7 +2068,7 @@ namespace cmplmodpg_
 		/// <param name="sTabName">string: The screen in which such a task is performed</param>
 		/// <param name="nodeScreenInfo">XmlNode: Xml Node containing Screen information </param>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void UpdateScreenData_ErrHdlr (ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2094,7 +2094,7 @@ namespace cmplmodpg_
 		/// <param name="sTabName">string: The screen in which such a task is performed</param>
 		/// <param name="nodeScreenInfo">XmlNode: Xml Node containing Screen information </param>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void UpdateScreenData_ErrHdlr (ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2208,7 +2208,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the PreProcess1 method
 		/// </summary>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PreProcess1_ErrHdlr (ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2233,7 +2233,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the PreProcess1 method
 		/// </summary>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PreProcess1_ErrHdlr (ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2390,7 +2390,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the PreProcess2 method
 		/// </summary>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PreProcess2_ErrHdlr (ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2413,7 +2413,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the PreProcess2 method
 		/// </summary>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PreProcess2_ErrHdlr (ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2570,7 +2570,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the PreProcess3 method
 		/// </summary>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PreProcess3_ErrHdlr (ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2593,7 +2593,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the PreProcess3 method
 		/// </summary>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public bool PreProcess3_ErrHdlr (ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2711,7 +2711,7 @@ namespace cmplmodpg_
 		/// </summary>
 		/// <param name="sContextName">string: The name of the Context Item</param>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public object GetContextValue_ErrHdlr (ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2736,7 +2736,7 @@ namespace cmplmodpg_
 		/// </summary>
 		/// <param name="sContextName">string: The name of the Context Item</param>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public object GetContextValue_ErrHdlr (ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2863,7 +2863,7 @@ namespace cmplmodpg_
 		/// <param name="sContextName">string: The name of the Context Item</param>
 		/// <param name="sContextValue">object: The value to be stored</param>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void SetContextValue_ErrHdlr (ref string sContextName, ref object sContextValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -2889,7 +2889,7 @@ namespace cmplmodpg_
 		/// <param name="sContextName">string: The name of the Context Item</param>
 		/// <param name="sContextValue">object: The value to be stored</param>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void SetContextValue_ErrHdlr (ref string sContextName, ref object sContextValue, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -3016,7 +3016,7 @@ namespace cmplmodpg_
 		/// <param name="sTabName">string: The screen in which such a task is performed</param>
 		/// <param name="nodeScreenInfo">XmlNode: Xml Node containing Screen information </param>
 		/// <param name="htContextItems">Dictionary<string, object>: Dictionary<string, object> containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void GetScreenData_ErrHdlr (ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			try
@@ -3042,7 +3042,7 @@ namespace cmplmodpg_
 		/// <param name="sTabName">string: The screen in which such a task is performed</param>
 		/// <param name="nodeScreenInfo">XmlNode: Xml Node containing Screen information </param>
 		/// <param name="htContextItems">Hashtable: HashTable containing context information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void GetScreenData_ErrHdlr (ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
 			try
@@ -3119,7 +3119,7 @@ namespace cmplmodpg_
 		/// <param name="sTabName">string: The screen in which such a task is performed</param>
 		/// <param name="sTaskName">string: The screen in which such a task is performed</param>
 		/// <param name="nodeScreenInfo">XmlNode: Xml Node containing Screen information </param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public void GetTaskData_ErrHdlr (ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Exception ex)
 		{
 			try
@@ -3187,7 +3187,7 @@ namespace cmplmodpg_
 		/// This method executes when an exception occurs in the GetDisplayURL method
 		/// </summary>
 		/// <param name="sTabName">string: The screen in which such a task is performed</param>
-		/// <param name="exx">Exception: The exception object</param>
+		/// <param name="ex">Exception: The exception object</param>
 		public string GetDisplayURL_ErrHdlr (ref string sTabName, ref System.Exception ex)
 		{
 			try
